@@ -76,9 +76,9 @@ namespace LightSwitchApplication
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly DataWorkspaceDataServiceProperty<DataWorkspace, DetailsClass, NwDomainServiceData>.Entry NwDomainServiceData = new DataWorkspaceDataServiceProperty<DataWorkspace, DetailsClass, NwDomainServiceData>.Entry("NwDomainServiceData", new DetailsStub<DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DetailsClass, NwDomainServiceData>.Data>(_NwDomainServiceData_Stub));
 
-                private static void _NwDomainServiceData_Stub(DetailsCallback<DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DetailsClass, NwDomainServiceData>.Data> stub, DetailsClass wsd, object stubContext)
+                private static void _NwDomainServiceData_Stub(DetailsCallback<DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DetailsClass, NwDomainServiceData>.Data> callback, DetailsClass details, object stubContext)
                 {
-                    stub.Invoke(wsd, ref wsd._NwDomainServiceData, stubContext);
+                    callback.Invoke(details, ref details._NwDomainServiceData, stubContext);
                 }
 
             }

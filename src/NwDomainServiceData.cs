@@ -144,9 +144,9 @@ namespace LightSwitchApplication
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly DataServiceEntitySetProperty<NwDomainServiceData, DetailsClass, Customer>.Entry Customers = new DataServiceEntitySetProperty<NwDomainServiceData, DetailsClass, Customer>.Entry("Customers", new DetailsStub<DetailsClass, DataServiceEntitySetProperty<NwDomainServiceData, DetailsClass, Customer>.Data>(_Customers_Stub));
 
-                private static void _Customers_Stub(DetailsCallback<DetailsClass, DataServiceEntitySetProperty<NwDomainServiceData, DetailsClass, Customer>.Data> stub, DetailsClass wsd, object stubContext)
+                private static void _Customers_Stub(DetailsCallback<DetailsClass, DataServiceEntitySetProperty<NwDomainServiceData, DetailsClass, Customer>.Data> callback, DetailsClass details, object stubContext)
                 {
-                    stub.Invoke(wsd, ref wsd._Customers, stubContext);
+                    callback.Invoke(details, ref details._Customers, stubContext);
                 }
 
             }
@@ -159,27 +159,27 @@ namespace LightSwitchApplication
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly CreateQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry GetCustomersbyCountry = new CreateQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry("GetCustomersbyCountry", new DetailsStub<DetailsClass, CreateQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data>(_GetCustomersbyCountry_Stub));
 
-                private static void _GetCustomersbyCountry_Stub(DetailsCallback<DetailsClass, CreateQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> stub, DetailsClass wsd, object stubContext)
+                private static void _GetCustomersbyCountry_Stub(DetailsCallback<DetailsClass, CreateQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> callback, DetailsClass details, object stubContext)
                 {
-                    stub.Invoke(wsd, ref wsd._GetCustomersbyCountry, stubContext);
+                    callback.Invoke(details, ref details._GetCustomersbyCountry, stubContext);
                 }
 
 
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry Customers_Single = new CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry("Customers_Single", new DetailsStub<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data>(_Customers_Single_Stub));
 
-                private static void _Customers_Single_Stub(DetailsCallback<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> stub, DetailsClass wsd, object stubContext)
+                private static void _Customers_Single_Stub(DetailsCallback<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> callback, DetailsClass details, object stubContext)
                 {
-                    stub.Invoke(wsd, ref wsd._Customers_Single, stubContext);
+                    callback.Invoke(details, ref details._Customers_Single, stubContext);
                 }
 
 
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry Customers_SingleOrDefault = new CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Entry("Customers_SingleOrDefault", new DetailsStub<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data>(_Customers_SingleOrDefault_Stub));
 
-                private static void _Customers_SingleOrDefault_Stub(DetailsCallback<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> stub, DetailsClass wsd, object stubContext)
+                private static void _Customers_SingleOrDefault_Stub(DetailsCallback<DetailsClass, CreateScalarQueryMethod<NwDomainServiceData, DetailsClass, Customer>.Data> callback, DetailsClass details, object stubContext)
                 {
-                    stub.Invoke(wsd, ref wsd._Customers_SingleOrDefault, stubContext);
+                    callback.Invoke(details, ref details._Customers_SingleOrDefault, stubContext);
                 }
 
             }
